@@ -5,7 +5,7 @@ using Telerik.Windows.Controls;
 
 namespace ModuleB
 {
-    [ExportAttribute]
+    [Export]
     public partial class ModuleBClasses : RadPane
     {
         /// <summary>

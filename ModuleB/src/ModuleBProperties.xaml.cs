@@ -4,7 +4,7 @@ using Telerik.Windows.Controls;
 
 namespace ModuleB
 {
-    [ExportAttribute]
+    [Export]
     public partial class ModuleBProperties : RadPane
     {
         /// <summary>
